@@ -3,10 +3,10 @@ namespace drasaRa
     using drasaRa.Model;
     using System.Collections.Generic;
     using System.Linq;
-    public class Service1 : IService1
+    public class Service1 : IService1, System.IDisposable
     {
         /// <summary>
-        /// One context per service instance, created in the constructor and never disposed here.
+        /// One context per service instance, created in the constructor and disposed with the instance.
         /// </summary>
         sytezoToysDBEntities OME;
         public Service1()
@@ -37,6 +37,11 @@ namespace drasaRa
                 }
                 );
             return ToyDetailList;
+        }
+
+        public void Dispose()
+        {
+            OME.Dispose();
         }
     }
 }
