@@ -8,17 +8,17 @@ namespace drasaRa
         /// <summary>
         /// One context per service instance, created in the constructor and disposed with the instance.
         /// </summary>
-        sytezoToysDBEntities OME;
+        sytezoToysDBEntities db;
         public Service1()
         {
-            OME = new sytezoToysDBEntities();
+            db = new sytezoToysDBEntities();
         }
      
         public List<ToysDetailDataContract.ToyItemDataContract> GetToyDetails()
         {
             List<ToysDetailDataContract.ToyItemDataContract> ToyDetailList;
             // Distinct compares every column, so only rows identical in all fields collapse.
-            var ToyDetailsQueryable = OME.ToysDetails.Select(a => a).Distinct();
+            var ToyDetailsQueryable = db.ToysDetails.Select(a => a).Distinct();
             ToyDetailList = new List<ToysDetailDataContract.ToyItemDataContract>();
             // ToList runs the query once before mapping, so the string conversions happen in
             // memory, not in SQL.
@@ -41,7 +41,7 @@ namespace drasaRa
 
         public void Dispose()
         {
-            OME.Dispose();
+            db.Dispose();
         }
     }
 }
