@@ -18,7 +18,7 @@ namespace drasaRa
         {
             List<ToysDetailDataContract.ToyItemDataContract> ToyDetailList;
             // Distinct compares every column, so only rows identical in all fields collapse.
-            var ToyDetailsQueryable = db.ToysDetails.Select(a => a).Distinct();
+            var ToyDetailsQueryable = db.ToysDetails.Distinct();
             ToyDetailList = new List<ToysDetailDataContract.ToyItemDataContract>();
             // ToList runs the query once before mapping, so the string conversions happen in
             // memory, not in SQL.
